@@ -25,12 +25,14 @@ public class Program
         for (string line; (line = Console.ReadLine()) != null;)
         {
             var words = line.Split(' ');
-            var obj = GameObject.scene.Find(o => o.name == words[0]);
             if (words[0] == "wait")
                 Time.Step(float.Parse(words[1]));
             else
+            {
+                var obj = GameObject.scene.Find(o => o.name == words[0]);
                 foreach (var target in obj.components.Append<object>(obj))
                     target.GetType().GetMethod(words[1])?.Invoke(target, words.Length > 2 ? [bool.Parse(words[2])] : null);
+            }
         }
     }
 }
