@@ -1,4 +1,4 @@
-// Plays Unity's part: builds the scene, runs the first frame, then takes clicks from standard input.
+// Plays Unity's part: builds the scene, runs the first frame, takes clicks from standard input.
 using UnityEngine;
 
 public class Program
@@ -20,7 +20,6 @@ public class Program
         pause.pausepanel = new GameObject("PausePanel");
         pause.Pausebtn = new GameObject("PauseButton");
         pause.SpecialMoev = new GameObject("SpecialMove");
-        pause.SpecialMoev.SetActive(false);
         Time.Step(0);
         for (string line; (line = Console.ReadLine()) != null;)
         {

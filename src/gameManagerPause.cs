@@ -44,6 +44,7 @@ public class gameManagerPause : MonoBehaviour {
     public void resume()
     {
         pausepanel.SetActive(false);
+        CancelInvoke("Ad_Delay");
         Time.timeScale = 1f;
         Pausebtn.SetActive(true);
         GameObject.FindGameObjectWithTag("control").GetComponent<TouchController>().enabled = true;
@@ -65,6 +66,7 @@ public class gameManagerPause : MonoBehaviour {
     public void restartGame()
     {
         pausepanel.SetActive(false);
+        CancelInvoke("Ad_Delay");
         UFE.StartLoadingBattleScreen(UFE.config.gameGUI.defaultFadeDuration);
         Camera.main.fieldOfView = 60;
         _ads_manager.Instance.hideBanner();

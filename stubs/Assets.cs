@@ -1,5 +1,5 @@
-// Plain stand-ins for store assets that no registry serves: the UFE fighting engine, the AdMob ad
-// manager (it prints what it would show) and the touch controls; and two empty Unity namespaces.
+// Plain stand-ins for store assets: the UFE fighting engine, the AdMob ad manager (it prints what
+// it would show) and the touch controls; and two empty Unity namespaces.
 using GoogleMobileAds.Api;
 using UnityEngine;
 

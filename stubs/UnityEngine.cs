@@ -1,4 +1,4 @@
-// A plain stand-in for Unity, from what the scripts call: a scene list, Invoke on game time, a line a change.
+// A plain stand-in for Unity: only what the scripts call, each change printed.
 using static System.Reflection.BindingFlags;
 namespace UnityEngine;
 
@@ -26,8 +26,8 @@ public class Behaviour : Component { public bool enabled { set => Console.WriteL
 
 public class MonoBehaviour : Behaviour
 {
-    public void Invoke(string methodName, float time) => Time.pending.Add((Time.time + time, () =>
-        GetType().GetMethod(methodName, Instance | Public | NonPublic)?.Invoke(this, null)));
+    public void Invoke(string methodName, float time) => Time.pending.Add((Time.time + time, this, methodName));
+    public void CancelInvoke(string methodName) => Time.pending.RemoveAll(p => p.owner == this && p.method == methodName);
     public static void print(object message) => Console.WriteLine(message);
 }
 
@@ -77,16 +77,16 @@ public class GameObject : Object
 public static class Time
 {
     public static float time;
-    public static List<(float due, Action call)> pending = new();
+    public static List<(float due, MonoBehaviour owner, string method)> pending = new();
     public static float timeScale { get; set { field = value; Console.WriteLine($"time scale {value}"); } } = 1;
 
     public static void Step(float seconds)
     {
         time += seconds * timeScale;
-        while (pending.Where(p => p.due <= time).OrderBy(p => p.due).FirstOrDefault() is { call: not null } due)
+        while (pending.Where(p => p.due <= time).OrderBy(p => p.due).FirstOrDefault() is { owner: { } owner } due)
         {
             pending.Remove(due);
-            due.call();
+            owner.GetType().GetMethod(due.method, Instance | Public | NonPublic)?.Invoke(owner, null);
         }
     }
 }
